@@ -1,0 +1,5 @@
+namespace Dallanix.APIClient.KBank.SOAP.CBS1189I01
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void doServiceCompletedEventHandler(object sender, doServiceCompletedEventArgs e);
+}

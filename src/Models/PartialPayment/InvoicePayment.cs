@@ -1,0 +1,12 @@
+using Newtonsoft.Json;
+
+namespace Dallanix.APIClient.Models.PartialPayment
+{
+    /// <summary>
+    /// Adds nothing to the base model; it exists as a distinct type.
+    /// </summary>
+    public class InvoicePayment : DocumentPartialPaymentModel
+    {
+        public InvoicePayment() : base() { }
+    }
+}
