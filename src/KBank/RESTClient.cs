@@ -38,6 +38,8 @@ namespace Dallanix.APIClient.KBank
 			TodayActivity = new TodayActivityResource(_requester);
 			OutstandingBalance = new OutstandingBalanceResource(_requester);
 			StatementDownload = new StatementDownloadResource(_requester);
+			MobileVerfication = new MobileVerificationResource(_requester);
+			PushBilling = new PushBillingResource(_requester);
 		}
 	}
 }

@@ -313,6 +313,145 @@ namespace Dallanix.APIClient.KBank.SOAP.CBS1189I01 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://eai.kasikornbank.com/EAIWS/CBS1189I01/v2")]
+    public partial class doServiceResponseCBS1189I01ResponseCBSAccount {
+        
+        private string acctIdField;
+        
+        private string acctNameEnField;
+        
+        private string acctNameThField;
+        
+        private string acctStatusField;
+        
+        private string acctStatusDescField;
+        
+        private string blockIndField;
+        
+        private string branchNameField;
+        
+        private string domicileBranchIdField;
+        
+        private string kBankProductCodeField;
+        
+        private string kBankProductCodeDescField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string AcctId {
+            get {
+                return this.acctIdField;
+            }
+            set {
+                this.acctIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string AcctNameEn {
+            get {
+                return this.acctNameEnField;
+            }
+            set {
+                this.acctNameEnField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string AcctNameTh {
+            get {
+                return this.acctNameThField;
+            }
+            set {
+                this.acctNameThField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string AcctStatus {
+            get {
+                return this.acctStatusField;
+            }
+            set {
+                this.acctStatusField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string AcctStatusDesc {
+            get {
+                return this.acctStatusDescField;
+            }
+            set {
+                this.acctStatusDescField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string BlockInd {
+            get {
+                return this.blockIndField;
+            }
+            set {
+                this.blockIndField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string BranchName {
+            get {
+                return this.branchNameField;
+            }
+            set {
+                this.branchNameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string DomicileBranchId {
+            get {
+                return this.domicileBranchIdField;
+            }
+            set {
+                this.domicileBranchIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string KBankProductCode {
+            get {
+                return this.kBankProductCodeField;
+            }
+            set {
+                this.kBankProductCodeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string KBankProductCodeDesc {
+            get {
+                return this.kBankProductCodeDescField;
+            }
+            set {
+                this.kBankProductCodeDescField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://eai.kasikornbank.com/EAIWS/CBS1189I01/v2")]
     public partial class doServiceResponseCBS1189I01ResponseKBankHeader {
         
         private string funcNmField;

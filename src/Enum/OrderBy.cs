@@ -1,0 +1,11 @@
+namespace Dallanix.APIClient.Enum
+{
+    /// <summary>
+    /// SortOptions' direction; lowercase like SortOptions' members.
+    /// </summary>
+    public enum OrderBy
+    {
+        ascending = 1,
+        descending = 3
+    }
+}
