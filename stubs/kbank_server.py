@@ -143,9 +143,10 @@ class Handler(BaseHTTPRequestHandler):
         self.answer(200, envelope, "text/xml; charset=utf-8")
 
     def statement(self, request, account, result):
-        start = child_text(request, "CBSAccount", "TrnStartDt") or date.min.isoformat()
-        stop = child_text(request, "CBSAccount", "TrnStopDt") or date.max.isoformat()
-        selected = [t for t in account.get("Transactions", []) if start <= t["TrnDt"] <= stop]
+        start = child_text(request, "CBSAccount", "TrnStartDt")
+        stop = child_text(request, "CBSAccount", "TrnStopDt")
+        selected = [t for t in account.get("Transactions", [])
+                    if (start or date.min.isoformat()) <= t["TrnDt"] <= (stop or date.max.isoformat())]
         first = int(Decimal(child_text(request, "CBSNavCntrl", "StartInd") or 1))
         max_rows = int(child_text(request, "CBSNavCntrl", "MaxRows") or len(selected))
         page = selected[first - 1:first - 1 + max_rows]
@@ -156,8 +157,8 @@ class Handler(BaseHTTPRequestHandler):
         result["CBSAccount"]["trnsObj"] = {"TotalDepositAmt": sum(deposits, Decimal(0)), "TotalDepositCnt": len(deposits),
                                            "TotalWithdrawalAmt": sum(withdrawals, Decimal(0)), "TotalWithdrawalCnt": len(withdrawals),
                                            "trnsVect": {"CBSTransaction": rows}}
-        result["CBSAccount"]["TrnStartDt"] = child_text(request, "CBSAccount", "TrnStartDt")
-        result["CBSAccount"]["TrnStopDt"] = child_text(request, "CBSAccount", "TrnStopDt")
+        result["CBSAccount"]["TrnStartDt"] = start
+        result["CBSAccount"]["TrnStopDt"] = stop
         result["CBSNavCntrl"] = {"MoreDataInd": "Y" if first - 1 + len(page) < len(selected) else "N",
                                  "NumRec": len(page), "TotalRec": len(selected)}
 
