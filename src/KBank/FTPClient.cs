@@ -26,10 +26,8 @@ namespace Dallanix.APIClient.KBank
 			if (credentials == null)
 				throw new ArgumentNullException ("credentials");
 
-			
 			_requester = new FTPRequest (credentials);
 
-			
 			StatementHistory = new StatementResource(_requester);
 		}
 	}

@@ -30,10 +30,8 @@ namespace Dallanix.APIClient.KBank
 			if (credentials == null)
 				throw new ArgumentNullException ("credentials");
 
-			
 			_requester = new OAuthRequest (credentials, null, null);
 
-			
 			// All resources share one requester, so they use the same credentials.
 			TodayActivity = new TodayActivityResource(_requester);
 			OutstandingBalance = new OutstandingBalanceResource(_requester);
