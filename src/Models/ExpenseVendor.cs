@@ -7,9 +7,6 @@ using Newtonsoft.Json;
 
 namespace Dallanix.APIClient.Models
 {
-    using System;
-    using System.Collections.Generic;
-    
     /// <summary>
     /// A vendor record; ExpenseList also holds its own copy of these address and tax fields.
     /// </summary>
